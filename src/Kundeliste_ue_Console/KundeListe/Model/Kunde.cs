@@ -18,6 +18,6 @@ namespace KundeListe
         }
         #endregion
 
-        public override string ToString() => $"{Id}." + Environment.NewLine + $"{Name}";
+        public override string ToString() => $"{Id}." + Environment.NewLine + Name;
     }
 }
